@@ -6,9 +6,7 @@
  * password change. The Operator field must be set before the form loads, because loading reads
  * Operator.Role directly.
  */
-using AOES.Cache;
 using AOES.Controller;
-using AOES.Log;
 using AOES.Model;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;

@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class CensorForm : DevExpress.XtraEditors.XtraForm
+    {
+        public CensorForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class ClientForm : DevExpress.XtraEditors.XtraForm
+    {
+        public ClientForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

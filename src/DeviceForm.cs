@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class DeviceForm : DevExpress.XtraEditors.XtraForm
+    {
+        public DeviceForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

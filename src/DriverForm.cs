@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class DriverForm : DevExpress.XtraEditors.XtraForm
+    {
+        public DriverForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using AOES.Model;
+
+namespace AOES
+{
+    public partial class RealTimeForm : DevExpress.XtraEditors.XtraForm
+    {
+        public OperatorModel currentUser;
+
+        public RealTimeForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

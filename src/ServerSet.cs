@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class ServerSet : DevExpress.XtraEditors.XtraForm
+    {
+        public ServerSet()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AOES
+{
+    public partial class SystemSetForm : DevExpress.XtraEditors.XtraForm
+    {
+        public SystemSetForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
