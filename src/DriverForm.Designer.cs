@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace AOES
 {
     partial class DriverForm
@@ -6,13 +9,70 @@ namespace AOES
 
         private void InitializeComponent()
         {
+            this.lbl_code = new Label();
+            this.txt_code = new TextBox();
+            this.lbl_name = new Label();
+            this.txt_name = new TextBox();
+            this.btn_add = new Button();
+            this.btn_update = new Button();
+            this.btn_delete = new Button();
+            this.grid_list = new DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_list)).BeginInit();
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.lbl_code.AutoSize = true;
+            this.lbl_code.Location = new Point(15, 18);
+            this.lbl_code.Text = "编号";
+            this.txt_code.Location = new Point(55, 15);
+            this.txt_code.Size = new Size(70, 22);
+            this.lbl_name.AutoSize = true;
+            this.lbl_name.Location = new Point(140, 18);
+            this.lbl_name.Text = "姓名";
+            this.txt_name.Location = new Point(180, 15);
+            this.txt_name.Size = new Size(120, 22);
+            this.btn_add.Location = new Point(315, 12);
+            this.btn_add.Size = new Size(70, 28);
+            this.btn_add.Text = "添加";
+            this.btn_add.Click += new System.EventHandler(this.btn_add_Click);
+            this.btn_update.Location = new Point(395, 12);
+            this.btn_update.Size = new Size(70, 28);
+            this.btn_update.Text = "修改";
+            this.btn_update.Click += new System.EventHandler(this.btn_update_Click);
+            this.btn_delete.Location = new Point(475, 12);
+            this.btn_delete.Size = new Size(70, 28);
+            this.btn_delete.Text = "删除";
+            this.btn_delete.Click += new System.EventHandler(this.btn_delete_Click);
+            this.grid_list.AllowUserToAddRows = false;
+            this.grid_list.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.grid_list.AutoGenerateColumns = false;
+            this.grid_list.Columns.AddRange(new DataGridViewColumn[] {
+            new DataGridViewTextBoxColumn { DataPropertyName = "Code", HeaderText = "编号" },
+            new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "姓名" },
+            new DataGridViewTextBoxColumn { DataPropertyName = "Time", HeaderText = "时间", Width = 140 }});
+            this.grid_list.Location = new Point(15, 55);
+            this.grid_list.MultiSelect = false;
+            this.grid_list.ReadOnly = true;
+            this.grid_list.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.grid_list.Size = new Size(870, 490);
+            this.grid_list.SelectionChanged += new System.EventHandler(this.grid_list_SelectionChanged);
+            this.ClientSize = new Size(900, 560);
+            this.Controls.AddRange(new Control[] { this.lbl_code, this.txt_code, this.lbl_name, this.txt_name, this.btn_add, this.btn_update, this.btn_delete, this.grid_list });
             this.Name = "DriverForm";
             this.Text = "驾驶员列表";
+            this.Load += new System.EventHandler(this.DriverForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.grid_list)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
+
+        private Label lbl_code;
+        private TextBox txt_code;
+        private Label lbl_name;
+        private TextBox txt_name;
+        private Button btn_add;
+        private Button btn_update;
+        private Button btn_delete;
+        private DataGridView grid_list;
     }
 }
