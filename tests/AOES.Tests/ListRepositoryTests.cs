@@ -67,6 +67,14 @@ namespace AOES.Tests
         }
 
         [Fact]
+        public Task OperatorRepositoryKeepsNamesUnique()
+        {
+            var repository = new OperatorRepository();
+            return InsertUpdateDelete((n, i) => new OperatorModel { Id = i, Name = n, Pwd = "1", Role = 1, Time = DateTime.Now }, o => o.Id, o => o.Name,
+                repository.Insert, repository.Update, repository.Delete, repository.GetList);
+        }
+
+        [Fact]
         public async Task DriverCodesAreUniqueAndFindTheDriver()
         {
             var repository = new DriverRepository();
