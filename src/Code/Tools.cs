@@ -52,7 +52,8 @@ namespace AOES.Code
             switch (TimeType)
             {
                 case "Week":
-                    return now.AddDays(-(int)now.DayOfWeek + 1);
+                    // 一周从星期一到星期日：(DayOfWeek + 6) % 7 为星期一 0 … 星期日 6
+                    return now.AddDays(-(((int)now.DayOfWeek + 6) % 7));
                 case "Month":
                     return now.AddDays(-now.Day + 1);
                 case "Season":
@@ -76,7 +77,7 @@ namespace AOES.Code
             switch (TimeType)
             {
                 case "Week":
-                    return now.AddDays(7 - (int)now.DayOfWeek );
+                    return now.AddDays(6 - ((int)now.DayOfWeek + 6) % 7);
                 case "Month":
                     monthEnd = now.AddMonths(1);
                     monthStart = now.AddMonths(1);
