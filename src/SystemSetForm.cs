@@ -70,6 +70,7 @@ namespace AOES
                 catch (Exception ex)
                 {
                     LogHelper.WriteError(ex.ToString());
+                    MessageBox.Show("读取打印设置失败：" + ex.Message, "错误");
                 }
             }
         }
