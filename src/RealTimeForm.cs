@@ -29,8 +29,8 @@ namespace AOES
         /// </summary>
         internal static RecordModel CreateRecord(ValueDataModel value, DriverModel driver, ConfigDto config)
         {
-            bool feet40 = value.NormType == 40;
-            int tare = feet40 ? config.FeetWeight40 : config.FeetWeight20;
+            string normType = value.NormType == 40 ? "40英尺" : "20英尺";
+            int tare = TareWeight(normType, config);
             return new RecordModel
             {
                 CaseNumber = value.CaseNumber,
@@ -38,7 +38,7 @@ namespace AOES
                 GrossWeight = value.TotalWeight,
                 TareWeight = tare,
                 NetWeight = value.TotalWeight - tare,
-                NormType = feet40 ? "40英尺" : "20英尺",
+                NormType = normType,
                 DeviationX = value.DeviationX,
                 DeviationY = value.DeviationY,
                 DeviationWeight = value.DeviationWeight,
@@ -46,6 +46,14 @@ namespace AOES
                 State = value.Status == 0 ? "合格" : "不合格",
                 Time = DateTime.Now,
             };
+        }
+
+        /// <summary>
+        /// 箱型对应的皮重：40英尺取 FeetWeight40，其余取 FeetWeight20
+        /// </summary>
+        internal static int TareWeight(string normType, ConfigDto config)
+        {
+            return normType == "40英尺" ? config.FeetWeight40 : config.FeetWeight20;
         }
 
         private async void RealTimeForm_Load(object sender, EventArgs e)

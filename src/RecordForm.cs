@@ -83,7 +83,7 @@ namespace AOES
                 record.Censor = (cmb_censor.SelectedItem as CensorModel)?.Name;
                 record.Client = (cmb_client.SelectedItem as ClientModel)?.Name;
                 record.NormType = cmb_editNormType.Text;
-                record.TareWeight = record.NormType == "40英尺" ? config.FeetWeight40 : config.FeetWeight20;
+                record.TareWeight = RealTimeForm.TareWeight(record.NormType, config);
                 record.NetWeight = record.GrossWeight - record.TareWeight;
                 record.Operator = currentUser.Name;
                 await recordRepository.Update(record);

@@ -10,6 +10,15 @@ namespace AOES.Tests
 {
     public class DeviceReaderTests
     {
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         /// <summary>
         /// Starts PlcSim on a free port of 127.0.0.1 with the given register file.
         /// </summary>
@@ -17,10 +26,7 @@ namespace AOES.Tests
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, registers);
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             new Thread(() => PlcSim.Program.Main(new[] { port.ToString(), file })) { IsBackground = true }.Start();
             var device = new DeviceModel { Ip = "127.0.0.1", Port = port };
             for (int i = 0; i < 50 && !new DeviceReader(device).Connect(); i++)
@@ -55,10 +61,7 @@ namespace AOES.Tests
         [Fact]
         public void AnUnreachableDeviceGivesNoReadingAndAReason()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             var reader = new DeviceReader(new DeviceModel { Ip = "127.0.0.1", Port = port });
             Assert.False(reader.Connect());
             Assert.Null(reader.ReadValue());
