@@ -103,7 +103,8 @@ namespace AOES
             });
             try
             {
-                if (flags != null && value.Driver != current?.Driver)
+                config = await new ConfigRepository().Get();
+                if (flags != null)
                 {
                     driver = await new DriverRepository().Get(value.Driver);
                 }
@@ -123,7 +124,8 @@ namespace AOES
 
         private void ShowValue(ValueDataModel value, SwitchDataModel flags)
         {
-            if (config?.DriverSetCaseNumber == true)
+            txt_caseNumber.ReadOnly = config?.DriverSetCaseNumber == true;
+            if (txt_caseNumber.ReadOnly)
             {
                 txt_caseNumber.Text = value?.CaseNumber;
             }
@@ -158,13 +160,13 @@ namespace AOES
                 MessageBox.Show("请输入箱号", "提示");
                 return;
             }
-            var record = CreateRecord(current, driver, config);
-            record.CaseNumber = txt_caseNumber.Text.Trim();
-            record.Censor = (cmb_censor.SelectedItem as CensorModel)?.Name;
-            record.Client = (cmb_client.SelectedItem as ClientModel)?.Name;
-            record.Operator = currentUser.Name;
             try
             {
+                var record = CreateRecord(current, await new DriverRepository().Get(current.Driver), await new ConfigRepository().Get());
+                record.CaseNumber = txt_caseNumber.Text.Trim();
+                record.Censor = (cmb_censor.SelectedItem as CensorModel)?.Name;
+                record.Client = (cmb_client.SelectedItem as ClientModel)?.Name;
+                record.Operator = currentUser.Name;
                 var saved = await new RecordRepository().Insert(record);
                 new Printer("WeighTicket", saved).Print();
                 grid_list.DataSource = await new RecordRepository().GetTop(20);
