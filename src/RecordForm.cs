@@ -63,8 +63,8 @@ namespace AOES
             var record = Selected;
             if (record != null)
             {
-                cmb_censor.Text = record.Censor;
-                cmb_client.Text = record.Client;
+                cmb_censor.SelectedIndex = cmb_censor.FindStringExact(record.Censor);
+                cmb_client.SelectedIndex = cmb_client.FindStringExact(record.Client);
                 cmb_editNormType.Text = record.NormType;
             }
         }
@@ -80,8 +80,8 @@ namespace AOES
             try
             {
                 var config = await new ConfigRepository().Get();
-                record.Censor = (cmb_censor.SelectedItem as CensorModel)?.Name;
-                record.Client = (cmb_client.SelectedItem as ClientModel)?.Name;
+                record.Censor = (cmb_censor.SelectedItem as CensorModel)?.Name ?? record.Censor;
+                record.Client = (cmb_client.SelectedItem as ClientModel)?.Name ?? record.Client;
                 record.NormType = cmb_editNormType.Text;
                 record.TareWeight = RealTimeForm.TareWeight(record.NormType, config);
                 record.NetWeight = record.GrossWeight - record.TareWeight;
