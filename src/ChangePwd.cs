@@ -16,11 +16,6 @@ namespace AOES
 
         private async void btn_ok_Click(object sender, EventArgs e)
         {
-            if (txt_oldPwd.Text != currentOperator.Pwd)
-            {
-                MessageBox.Show("原密码错误", "提示");
-                return;
-            }
             if (string.IsNullOrEmpty(txt_newPwd.Text))
             {
                 MessageBox.Show("请输入新密码", "提示");
@@ -35,6 +30,11 @@ namespace AOES
             {
                 var repository = new OperatorRepository();
                 var user = await repository.Get(currentOperator.Id);
+                if (txt_oldPwd.Text != user.Pwd)
+                {
+                    MessageBox.Show("原密码错误", "提示");
+                    return;
+                }
                 user.Pwd = txt_newPwd.Text;
                 await repository.Update(user);
                 currentOperator.Pwd = user.Pwd;

@@ -1,4 +1,6 @@
 using AOES.Code;
+using AOES.Model;
+using System;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -14,6 +16,11 @@ namespace AOES.Tests
             Assert.Equal("admin", admin.Name);
             Assert.Equal("管理员", admin.RoleName);
             Assert.Null(await repository.Get("admin", "wrong"));
+
+            string name = Guid.NewGuid().ToString("N").Substring(0, 12);
+            await repository.Insert(new OperatorModel { Name = name, Pwd = "p2new", Role = 1 });
+            Assert.NotNull(await repository.Get(name, "p2new"));
+            Assert.Null(await repository.Get(name, "P2NEW"));
         }
     }
 }
