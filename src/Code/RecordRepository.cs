@@ -33,7 +33,7 @@ namespace AOES.Code
             }
             if(startTime!=null&&endTime!=null)
             {
-                selectSql += " and time>@StartTime and time<@EndTime ";
+                selectSql += " and time>=@StartTime and time<@EndTime ";
             }
             if (normType =="20英尺"||normType=="40英尺")
             {
@@ -69,7 +69,7 @@ namespace AOES.Code
             string selectSql = "SELECT id,netweight,time,state,lamp from record where 1=1 ";
             if (startTime != null && endTime != null)
             {
-                selectSql += " and time>@StartTime and time<@EndTime ";
+                selectSql += " and time>=@StartTime and time<@EndTime ";
             }
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
@@ -118,13 +118,15 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<RecordModel> Insert(RecordModel entity)
         {
-            string numberSql = "SELECT CONCAT(DATE_FORMAT(NOW(), '%Y%m%d'),LPAD((COUNT(1) + 1), 5, 0))FROM record WHERE time>DATE(NOW())";
+            string numberSql = "SELECT CONCAT(DATE_FORMAT(NOW(), '%Y%m%d'),LPAD((IFNULL(MAX(RIGHT(number, 5)), 0) + 1), 5, 0))FROM record WHERE number LIKE CONCAT(DATE_FORMAT(NOW(), '%Y%m%d'), '%') FOR UPDATE";
             string insertSql = "INSERT INTO record (number,time,casenumber,driver,grossweight,tareweight,netweight,censor,client,operator,normtype,deviationX,deviationY,deviationweight,state,type,lamp)VALUES(@Number,NOW(),@CaseNumber,@Driver,@GrossWeight,@TareWeight,@NetWeight,@Censor,@Client,@Operator,@NormType,@DeviationX,@DeviationY,@DeviationWeight,@State,2,@Lamp)";
             using (var conn = DataBaseConfig.GetSqlConnection())
+            using (var tran = conn.BeginTransaction())
             {
-                var number = await Task.Run(()=>conn.QueryFirstAsync<string>(numberSql));
+                var number = await Task.Run(()=>conn.QueryFirstAsync<string>(numberSql, transaction: tran));
                 entity.Number = number;
-                int count = await Task.Run(()=> conn.ExecuteAsync(insertSql,entity));
+                int count = await Task.Run(()=> conn.ExecuteAsync(insertSql,entity, tran));
+                tran.Commit();
                 if (count > 0)
                 {
                     return entity;

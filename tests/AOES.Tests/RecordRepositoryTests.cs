@@ -33,7 +33,7 @@ namespace AOES.Tests
         {
             var day = new DateTime(2021, 3, 4);
             await AddRecord(key + "1", "A", day.AddHours(8), "20英尺", "合格");
-            await AddRecord(key + "2", "B", day.AddDays(1).AddHours(8), "40英尺", "合格");
+            await AddRecord(key + "2", "B", day.AddDays(1), "40英尺", "合格");
             await AddRecord(key + "3", "C", day.AddDays(2).AddHours(8), "40英尺", "不合格");
 
             Assert.Equal("3,2,1", await Numbers(null, null, "全部", "全部"));
@@ -67,6 +67,19 @@ namespace AOES.Tests
             Assert.Equal((2200, 27800, "检测站", "admin"), (edited.TareWeight, edited.NetWeight, edited.Censor, edited.Operator));
             Assert.Equal(1, await repository.Delete(record.Id));
             Assert.Empty(await repository.GetList(key, null, null, "全部", "全部"));
+        }
+
+        [Fact]
+        public async Task NewNumbersRepeatNoneAfterADeleteOrWhenSavedAtOnce()
+        {
+            Func<Task<RecordModel>> save = () => repository.Insert(new RecordModel { CaseNumber = key, NormType = "20英尺", State = "合格" });
+            var first = await save();
+            await save();
+            await repository.Delete((await repository.GetList(first.Number, null, null, "全部", "全部")).Single().Id);
+            await Task.WhenAll(Enumerable.Range(0, 8).Select(i => save()));
+
+            var numbers = (await repository.GetList(key, null, null, "全部", "全部")).Select(r => r.Number).ToList();
+            Assert.Equal(9, numbers.Distinct().Count());
         }
     }
 }

@@ -42,7 +42,7 @@ namespace AOES.Tests
                 await conn.ExecuteAsync("DELETE FROM record WHERE time>=@start AND time<@end", new { start, end });
                 await conn.ExecuteAsync("INSERT INTO record (number,time,netweight,state) VALUES ('R',@Time,@NetWeight,@State)", new[]
                 {
-                    new { Time = start.AddHours(9), NetWeight = 20000, State = "合格" },
+                    new { Time = start, NetWeight = 20000, State = "合格" },
                     new { Time = start.AddHours(15), NetWeight = 21000, State = "不合格" },
                     new { Time = start.AddDays(6).AddHours(23), NetWeight = 30000, State = "合格" },
                     new { Time = end.AddHours(1), NetWeight = 99999, State = "合格" },
