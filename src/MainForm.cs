@@ -125,8 +125,10 @@ namespace AOES
         private void btn_sysset_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Opens as a modal dialog, and its result is ignored.
-            SystemSetForm form = new SystemSetForm();
-            form.ShowDialog();
+            using (SystemSetForm form = new SystemSetForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         private void nbi_censor_list_LinkClicked(object sender, NavBarLinkEventArgs e)

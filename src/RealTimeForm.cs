@@ -168,7 +168,10 @@ namespace AOES
                 record.Client = (cmb_client.SelectedItem as ClientModel)?.Name;
                 record.Operator = currentUser.Name;
                 var saved = await new RecordRepository().Insert(record);
-                new Printer("WeighTicket", saved).Print();
+                using (var printer = new Printer("WeighTicket", saved))
+                {
+                    printer.Print();
+                }
                 grid_list.DataSource = await new RecordRepository().GetTop(20);
             }
             catch (Exception ex)

@@ -130,14 +130,16 @@ namespace AOES
             }
             try
             {
-                var printer = new Printer("WeighTicket", record);
-                if (sender == btn_preview)
+                using (var printer = new Printer("WeighTicket", record))
                 {
-                    printer.PrintPreview();
-                }
-                else
-                {
-                    printer.Print();
+                    if (sender == btn_preview)
+                    {
+                        printer.PrintPreview();
+                    }
+                    else
+                    {
+                        printer.Print();
+                    }
                 }
             }
             catch (Exception ex)

@@ -16,7 +16,7 @@ using System.Reflection;
 
 namespace AOES.Code
 {
-    public class Printer
+    public class Printer : IDisposable
     {
         private SpreadsheetControl spreadsheetControl1;
 
@@ -114,6 +114,11 @@ namespace AOES.Code
             // Also always returns true; the preview uses the same filled document as Print.
             spreadsheetControl1.ShowPrintPreview();
             return true;
+        }
+
+        public void Dispose()
+        {
+            spreadsheetControl1.Dispose();
         }
     }
 }

@@ -134,7 +134,7 @@ namespace DevExpress.XtraSpreadsheet
 {
     using DevExpress.Spreadsheet;
 
-    public class SpreadsheetControl
+    public class SpreadsheetControl : System.ComponentModel.Component
     {
         public IWorkbook Document { get; } = new Workbook();
 
