@@ -26,12 +26,12 @@ namespace AOES.Code
         {          
             // The count query is bound to the name only. The insert is bound from the whole
             // entity, and its time comes from NOW(), not from entity.Time.
-            string exitSql = @"Select count(1) from censor where name=@Name";
+            string existSql = @"Select count(1) from censor where name=@Name";
             string insertSql = "INSERT into censor (name,time) VALUES (@name,NOW())";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
                 // QueryFirstAsync is safe here because count(1) always yields exactly one row.
-                var count = await conn.QueryFirstAsync<int>(exitSql, new { entity.Name });
+                var count = await conn.QueryFirstAsync<int>(existSql, new { entity.Name });
                 if (count > 0)
                 {
                     return -1;
@@ -48,12 +48,12 @@ namespace AOES.Code
         {
             // Excluding the row's own id lets an unchanged name be saved. For example, saving id 3
             // with its current name counts 0 and goes ahead.
-            string exitSql = @"Select count(1) from censor where name=@Name and id<>@Id";
+            string existSql = @"Select count(1) from censor where name=@Name and id<>@Id";
             // Only the name changes; the stored time is kept.
             string updateSql = "UPDATE censor SET name=@Name WHERE id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql, entity);
+                var count = await conn.QueryFirstAsync<int>(existSql, entity);
                 if (count > 0)
                 {
                     return -1;
@@ -96,11 +96,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Delete(int id)
         {
-            string insertSql = @"DELETE FROM censor WHERE id=@Id";
+            string deleteSql = @"DELETE FROM censor WHERE id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
                 // Returns the number of rows deleted, which is 0 when the id does not exist.
-                return await Task.Run(() => conn.ExecuteAsync(insertSql, new { Id = id }));
+                return await Task.Run(() => conn.ExecuteAsync(deleteSql, new { Id = id }));
             }
         }
     }

@@ -25,13 +25,13 @@ namespace AOES.Code
         {
             // The name check and the insert are separate statements; the row's time is set by
             // NOW(), not taken from entity.Time.
-            string exitSql = @"Select count(1) from client where name=@Name";
+            string existSql = @"Select count(1) from client where name=@Name";
             string insertSql = "INSERT into client (name,time) VALUES (@name,NOW())";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
                 // count(1) always returns one row, so QueryFirstAsync cannot find the result
                 // empty.
-                var count = await conn.QueryFirstAsync<int>(exitSql, new { entity.Name });
+                var count = await conn.QueryFirstAsync<int>(existSql, new { entity.Name });
                 if (count > 0)
                 {
                     return -1;
@@ -48,12 +48,12 @@ namespace AOES.Code
         {
             // Leaving out the edited row's own id lets a record keep its current name. For
             // example, saving id 5 unchanged counts 0 and updates.
-            string exitSql = @"Select count(1) from client where name=@Name and id<>@Id";
+            string existSql = @"Select count(1) from client where name=@Name and id<>@Id";
             // Only the name is updated; the original time stays.
             string updateSql = "UPDATE client SET name=@Name WHERE id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql, entity);
+                var count = await conn.QueryFirstAsync<int>(existSql, entity);
                 if (count > 0)
                 {
                     return -1;
@@ -68,11 +68,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Delete(int id)
         {
-            string updateSql = @"Delete from client  WHERE id=@Id";
+            string deleteSql = @"Delete from client  WHERE id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
                 // Returns 0 when the id does not exist.
-                return await conn.ExecuteAsync(updateSql, new { Id = id });
+                return await conn.ExecuteAsync(deleteSql, new { Id = id });
             }
         }
         /// <summary>

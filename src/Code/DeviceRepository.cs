@@ -19,11 +19,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Insert(DeviceModel entity)
         {
-            string exitSql = "Select count(1) from device where name=@Name";
+            string existSql = "Select count(1) from device where name=@Name";
             string insertSql = "INSERT INTO device (ip,name,port,time)VALUES(@ip,@name,@port,NOW())";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql,new { Name=entity.Name});
+                var count = await conn.QueryFirstAsync<int>(existSql,new { Name=entity.Name});
                 if(count>0)
                 {
                     return -1;
@@ -63,11 +63,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Update(DeviceModel entity)
         {
-            string exitSql = "Select count(1) from device where name=@Name and id<>@Id";
+            string existSql = "Select count(1) from device where name=@Name and id<>@Id";
             string updateSql= "UPDATE device SET device.ip=@Ip,device.name=@Name,device.port=@Port WHERE id=@Id ";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql, entity);
+                var count = await conn.QueryFirstAsync<int>(existSql, entity);
                 if (count > 0)
                 {
                     return -1;

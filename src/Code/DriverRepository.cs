@@ -24,11 +24,11 @@ namespace AOES.Code
         {
             // A match on either field blocks the insert. For example, a new operator with a fresh
             // name but an existing code returns -1.
-            string exitSql = @"Select count(1) from driver where name=@Name or code=@Code";
+            string existSql = @"Select count(1) from driver where name=@Name or code=@Code";
             string insertSql = "INSERT into driver (code,name,time) VALUES (@Code,@Name,NOW())";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql, new { entity.Name, entity.Code });
+                var count = await conn.QueryFirstAsync<int>(existSql, new { entity.Name, entity.Code });
                 if (count > 0)
                 {
                     return -1;
@@ -45,17 +45,17 @@ namespace AOES.Code
         {
             // The parentheses make id<>@Id apply to both matches. Without them, the edited row's
             // own unchanged name would count, and every such save would return -1.
-            string exitSql = @"Select count(1) from driver where (name=@Name or code=@Code) and id<>@Id";
+            string existSql = @"Select count(1) from driver where (name=@Name or code=@Code) and id<>@Id";
             // Code and name are both updated; the stored time is kept.
-            string insertSql = "Update driver set code=@Code,name=@Name where id=@Id";
+            string updateSql = "Update driver set code=@Code,name=@Name where id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql, entity);
+                var count = await conn.QueryFirstAsync<int>(existSql, entity);
                 if (count > 0)
                 {
                     return -1;
                 }
-                return await conn.ExecuteAsync(insertSql, entity);
+                return await conn.ExecuteAsync(updateSql, entity);
             }
         }
         /// <summary>
@@ -65,11 +65,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Delete(int id)
         {
-            string updateSql = @"Delete from driver  WHERE id=@Id";
+            string deleteSql = @"Delete from driver  WHERE id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
                 // Returns 0 when the id does not exist.
-                return await conn.ExecuteAsync(updateSql, new { Id = id });
+                return await conn.ExecuteAsync(deleteSql, new { Id = id });
             }
         }
         /// <summary>

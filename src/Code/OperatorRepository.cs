@@ -19,11 +19,11 @@ namespace AOES.Code
         /// <returns></returns>
         public async Task<int> Insert(OperatorModel entity)
         {
-            string exitSql = "Select count(1) from operator where name=@Name";
+            string existSql = "Select count(1) from operator where name=@Name";
             string insertSql = "INSERT INTO operator (name,pwd,truename,time,role) VALUES (@Name,@Pwd,@TrueName,NOW(),@Role)";
             using (var conn=DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql,new { Name=entity.Name});
+                var count = await conn.QueryFirstAsync<int>(existSql,new { Name=entity.Name});
                 if(count>0)
                 {
                     return -1;
@@ -34,11 +34,11 @@ namespace AOES.Code
 
         public async Task<int> Update(OperatorModel entity)
         {
-            string exitSql = "Select count(1) from operator where name=@Name and id<>@Id";
+            string existSql = "Select count(1) from operator where name=@Name and id<>@Id";
             string updateSql = "Update operator set name=@Name,truename=@TrueName,pwd=@Pwd,time=@Time,role=@Role where id=@Id";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var count = await conn.QueryFirstAsync<int>(exitSql,entity);
+                var count = await conn.QueryFirstAsync<int>(existSql,entity);
                 if (count > 0)
                 {
                     return -1;
