@@ -38,7 +38,7 @@ namespace AOES
             this.timer_currentTime = new System.Windows.Forms.Timer(this.components);
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar3 = new DevExpress.XtraBars.Bar();
-            this.btn_singout = new DevExpress.XtraBars.BarButtonItem();
+            this.btn_signout = new DevExpress.XtraBars.BarButtonItem();
             this.btn_sysset = new DevExpress.XtraBars.BarButtonItem();
             this.btn_serverset = new DevExpress.XtraBars.BarButtonItem();
             this.bar_operator = new DevExpress.XtraBars.BarStaticItem();
@@ -219,7 +219,7 @@ namespace AOES
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.barButtonItem1,
             this.barButtonItem2,
-            this.btn_singout,
+            this.btn_signout,
             this.barStaticItem1,
             this.barHeaderItem1,
             this.bar_operator,
@@ -238,7 +238,7 @@ namespace AOES
             this.bar3.DockRow = 0;
             this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
             this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_singout, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_signout, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_sysset, "", true, true, true, 0, null, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_serverset, "", true, true, true, 0, null, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_changePwd, "", true, true, true, 0, null, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
@@ -250,13 +250,13 @@ namespace AOES
             this.bar3.OptionsBar.UseWholeRow = true;
             this.bar3.Text = "Status bar";
             // 
-            // btn_singout
+            // btn_signout
             // 
-            this.btn_singout.Caption = "安全退出";
-            this.btn_singout.Id = 2;
-            this.btn_singout.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btn_singout.ImageOptions.SvgImage")));
-            this.btn_singout.Name = "btn_singout";
-            this.btn_singout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_singout_ItemClick);
+            this.btn_signout.Caption = "安全退出";
+            this.btn_signout.Id = 2;
+            this.btn_signout.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btn_signout.ImageOptions.SvgImage")));
+            this.btn_signout.Name = "btn_signout";
+            this.btn_signout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btn_signout_ItemClick);
             // 
             // btn_sysset
             // 
@@ -410,7 +410,7 @@ namespace AOES
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraBars.BarButtonItem btn_singout;
+        private DevExpress.XtraBars.BarButtonItem btn_signout;
         private DevExpress.XtraNavBar.NavBarItem nbi_device;
         private DevExpress.XtraNavBar.NavBarItem nbi_device_list;
         private DevExpress.XtraNavBar.NavBarGroup nbg_device;

@@ -62,7 +62,7 @@ namespace AOES
             bar_time.Caption = DateTime.Now.ToString("yyyy年MM月dd日 HH:mm:ss");
         }
 
-        private void btn_singout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btn_signout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Retry tells the code that showed this form that the operator signed out, rather than
             // closing the window some other way.

@@ -81,14 +81,14 @@ namespace AOES.Code
                 {
                     // CellCoord may list several cells; for example, B3,F3 writes the same value
                     // to both. Empty pieces, such as those left by a trailing comma, are skipped.
-                    var calls = coordStr.Split(',');
-                    foreach (var call in calls)
+                    var cells = coordStr.Split(',');
+                    foreach (var cell in cells)
                     {
-                        if (!string.IsNullOrEmpty(call))
+                        if (!string.IsNullOrEmpty(cell))
                         {
                             // Each value is written as its ToString text, so numbers and dates
                             // land in the cell as strings.
-                            sheet.Cells[call].Value = pro.GetValue(model)?.ToString();
+                            sheet.Cells[cell].Value = pro.GetValue(model)?.ToString();
                         }
                     }
                 }

@@ -51,7 +51,7 @@ namespace AOES.Code
                 {
                     if(item.Type==1)
                     {
-                        item.CaseNumber = Encoding.UTF8.GetString(Tools.StrToToHexByte(item.CaseNumber));
+                        item.CaseNumber = Encoding.UTF8.GetString(Tools.StrToHexByte(item.CaseNumber));
                     }
                 }
                 return list;
@@ -91,7 +91,7 @@ namespace AOES.Code
                 {
                     if (item.Type == 1)
                     {
-                        item.CaseNumber = Encoding.UTF8.GetString(Tools.StrToToHexByte(item.CaseNumber));
+                        item.CaseNumber = Encoding.UTF8.GetString(Tools.StrToHexByte(item.CaseNumber));
                     }
                 }
                 return list;

@@ -11,7 +11,7 @@ namespace AOES.Code
         /// <summary>
         /// 字符串转16进制数组
         /// </summary>
-        public static byte[] StrToToHexByte(string hexString)
+        public static byte[] StrToHexByte(string hexString)
         {
             hexString = hexString.Replace(" ", "");
             if (hexString.Length % 2 != 0)

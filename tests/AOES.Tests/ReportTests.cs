@@ -30,7 +30,7 @@ namespace AOES.Tests
             Assert.Null(Tools.GetTimeEndByType("Day", DateTime.Today));
             Assert.Equal(new[] { "星期一", "星期日", "未知" }, new[] { Tools.GetWeek(1), Tools.GetWeek(7), Tools.GetWeek(8) });
             Assert.Equal(new[] { 1, 28, 28 }, new[] { Tools.ToIndex("A"), Tools.ToIndex("AB"), Tools.ToIndex("ab") });
-            Assert.Equal(new byte[] { 0x4D, 0x53, 0xAB }, Tools.StrToToHexByte("4D 53ab"));
+            Assert.Equal(new byte[] { 0x4D, 0x53, 0xAB }, Tools.StrToHexByte("4D 53ab"));
         }
 
         [Fact]
