@@ -71,7 +71,7 @@ namespace AOES.Code
                         case "Boolean":
                             // Any text other than 1, for example 0 or true, reads as false; a
                             // missing row throws.
-                            item.SetValue(config, models.FirstOrDefault(c => c.Key == item.Name).Value == "1"?true:false);
+                            item.SetValue(config, models.FirstOrDefault(c => c.Key == item.Name).Value == "1");
                             break;
                         default:
                             break;

@@ -46,7 +46,7 @@ namespace AOES.Code
             selectSql += "  order by id desc";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var list= await Task.Run(()=>conn.Query<RecordModel>(selectSql,new { KeyWord = "%"+keyWord+"%", NormType = normType, StartTime=startTime,EndTime=endTime,State=state }).ToList()); ;
+                var list= await Task.Run(()=>conn.Query<RecordModel>(selectSql,new { KeyWord = "%"+keyWord+"%", NormType = normType, StartTime=startTime,EndTime=endTime,State=state }).ToList());
                 foreach (var item in list)
                 {
                     if(item.Type==1)
@@ -73,7 +73,7 @@ namespace AOES.Code
             }
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                return await Task.Run(() => conn.Query<SourceChartDto>(selectSql,new { StartTime=startTime,EndTime=endTime }).ToList()); ;
+                return await Task.Run(() => conn.Query<SourceChartDto>(selectSql,new { StartTime=startTime,EndTime=endTime }).ToList());
             }
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace AOES.Code
             string selectSql = "SELECT * from record ORDER BY id DESC LIMIT 0,@Top";
             using (var conn = DataBaseConfig.GetSqlConnection())
             {
-                var list = await Task.Run(() => conn.Query<RecordModel>(selectSql, new { Top=top }).ToList()); ;
+                var list = await Task.Run(() => conn.Query<RecordModel>(selectSql, new { Top=top }).ToList());
                 foreach (var item in list)
                 {
                     if (item.Type == 1)

@@ -37,7 +37,7 @@ namespace AOES.Code
             char[] chars = columnName.ToUpper().ToCharArray();
             for (int i = 0; i < chars.Length; i++)
             {
-                index += ((int)chars[i] - (int)'A' + 1) * (int)Math.Pow(26, chars.Length - i - 1);
+                index += (chars[i] - 'A' + 1) * (int)Math.Pow(26, chars.Length - i - 1);
             }
             return index;
         }
@@ -80,8 +80,7 @@ namespace AOES.Code
                     return now.AddDays(6 - ((int)now.DayOfWeek + 6) % 7);
                 case "Month":
                     monthEnd = now.AddMonths(1);
-                    monthStart = now.AddMonths(1);
-                    monthEnd = monthEnd.AddDays(-monthStart.Day + 1);
+                    monthEnd = monthEnd.AddDays(-monthEnd.Day + 1);
                     return monthEnd.AddDays(-1);
                 case "Season":
                     monthStart = now.AddMonths(3 - (now.Month - 1) % 3-1);
